@@ -3,6 +3,10 @@ namespace eGO.ValidationTypes.FormVersion.v221
     /// <summary> Trieda vlastností PrvaSekcia </summary>
     public partial class PrvaSekcia : eGO.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        #region Fields
+        private string _NadpisOdvolania;
+        #endregion
+
         #region FormItems
         /// <summary>
         /// The getter returns the stored value as it is and does no checking, so null or empty text

@@ -5,6 +5,23 @@ namespace eGO.ValidationTypes.FormVersion.v221
     /// <summary> Trieda vlastností SekciaAdresaZiadatelaFO </summary>
     public partial class SekciaAdresaZiadatelaFO : eGO.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        #region Fields
+        private string _UlicaFO;
+        private string _PSCFO;
+        private string _StatFO;
+        private string _StatFOItemName;
+        private string _Okres;
+        private string _OkresNonCodeList;
+        private string _OkresItemName;
+        private string _ObecFO;
+        private string _ObecFONonCodeList;
+        private string _ObecFOItemName;
+        private string _Kraj;
+        private string _KrajNonCodeList;
+        private string _KrajItemName;
+        private List<eGO.ValidationTypes.FormVersion.v221.SekciaCisloFO> _SekciaCisloFO;
+        #endregion
+
         #region FormItems
         /// <summary> Metóda pre získanie/vloženie hodnoty položky poľa UlicaFO </summary>
         /// <value type="string"> hodnota položky poľa UlicaFO</value>

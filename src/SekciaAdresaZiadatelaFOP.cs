@@ -5,6 +5,23 @@ namespace eGO.ValidationTypes.FormVersion.v221
     /// <summary> Trieda vlastností SekciaAdresaZiadatelaFOP </summary>
     public partial class SekciaAdresaZiadatelaFOP : eGO.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        #region Fields
+        private string _UlicaFOP;
+        private string _PSCFOP;
+        private string _StatFOP;
+        private string _StatFOPItemName;
+        private string _OkresFOP;
+        private string _OkresFOPNonCodeList;
+        private string _OkresFOPItemName;
+        private string _ObecFOP;
+        private string _ObecFOPNonCodeList;
+        private string _ObecFOPItemName;
+        private string _KrajFOP;
+        private string _KrajFOPNonCodeList;
+        private string _KrajFOPItemName;
+        private List<eGO.ValidationTypes.FormVersion.v221.SekciaCisloFOP> _SekciaCisloFOP;
+        #endregion
+
         #region FormItems
         /// <summary> Metóda pre získanie/vloženie hodnoty položky poľa UlicaFOP </summary>
         /// <value type="string"> hodnota položky poľa UlicaFOP</value>

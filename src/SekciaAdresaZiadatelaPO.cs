@@ -5,6 +5,23 @@ namespace eGO.ValidationTypes.FormVersion.v221
     /// <summary> Trieda vlastností SekciaAdresaZiadatelaPO </summary>
     public partial class SekciaAdresaZiadatelaPO : eGO.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        #region Fields
+        private string _UlicaPO;
+        private string _PSCPO;
+        private string _StatPO;
+        private string _StatPOItemName;
+        private string _OkresPO;
+        private string _OkresPONonCodeList;
+        private string _OkresPOItemName;
+        private string _ObecPO;
+        private string _ObecPONonCodeList;
+        private string _ObecPOItemName;
+        private string _KrajPO;
+        private string _KrajPONonCodeList;
+        private string _KrajPOItemName;
+        private List<eGO.ValidationTypes.FormVersion.v221.SekciaCisloPO> _SekciaCisloPO;
+        #endregion
+
         #region FormItems
         /// <summary> Metóda pre získanie/vloženie hodnoty položky poľa UlicaPO </summary>
         /// <value type="string"> hodnota položky poľa UlicaPO</value>

@@ -3,6 +3,13 @@ namespace eGO.ValidationTypes.FormVersion.v221
     /// <summary> Trieda vlastností SekciaCisloFO </summary>
     public partial class SekciaCisloFO : eGO.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        #region Fields
+        private string _SupCisloFO;
+        private string _lbl_lomka1FO;
+        private string _OrientCisloFO;
+        private string _lbl_CisloFO;
+        #endregion
+
         #region FormItems
         /// <summary> Metóda pre získanie/vloženie hodnoty položky poľa SupCisloFO </summary>
         /// <value type="string"> hodnota položky poľa SupCisloFO</value>

@@ -3,6 +3,13 @@ namespace eGO.ValidationTypes.FormVersion.v221
     /// <summary> Trieda vlastností SekciaCisloFOP </summary>
     public partial class SekciaCisloFOP : eGO.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        #region Fields
+        private string _SupCisloFOP;
+        private string _lbl_lomka1FOP;
+        private string _OrientCisloFOP;
+        private string _lbl_CisloFOP;
+        #endregion
+
         #region FormItems
         /// <summary> Metóda pre získanie/vloženie hodnoty položky poľa SupCisloFOP </summary>
         /// <value type="string"> hodnota položky poľa SupCisloFOP</value>

@@ -3,6 +3,13 @@ namespace eGO.ValidationTypes.FormVersion.v221
     /// <summary> Trieda vlastností SekciaCisloPO </summary>
     public partial class SekciaCisloPO : eGO.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        #region Fields
+        private string _SupCisloPO;
+        private string _lbl_lomka1PO;
+        private string _OrientCisloPO;
+        private string _lbl_CisloPO;
+        #endregion
+
         #region FormItems
         /// <summary> Metóda pre získanie/vloženie hodnoty položky poľa SupCisloPO </summary>
         /// <value type="string"> hodnota položky poľa SupCisloPO</value>

@@ -3,6 +3,11 @@ namespace eGO.ValidationTypes.FormVersion.v221
     /// <summary> Trieda vlastností SekciaEmailWebFO </summary>
     public partial class SekciaEmailWebFO : eGO.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        #region Fields
+        private string _EmailFO;
+        private string _WebFO;
+        #endregion
+
         #region FormItems
         /// <summary> Metóda pre získanie/vloženie hodnoty položky poľa EmailFO </summary>
         /// <value type="string"> hodnota položky poľa EmailFO</value>

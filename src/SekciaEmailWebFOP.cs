@@ -3,6 +3,11 @@ namespace eGO.ValidationTypes.FormVersion.v221
     /// <summary> Trieda vlastností SekciaEmailWebFOP </summary>
     public partial class SekciaEmailWebFOP : eGO.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        #region Fields
+        private string _EmailFOP;
+        private string _WebFOP;
+        #endregion
+
         #region FormItems
         /// <summary> Metóda pre získanie/vloženie hodnoty položky poľa EmailFOP </summary>
         /// <value type="string"> hodnota položky poľa EmailFOP</value>

@@ -3,6 +3,11 @@ namespace eGO.ValidationTypes.FormVersion.v221
     /// <summary> Trieda vlastností SekciaEmailWebPO </summary>
     public partial class SekciaEmailWebPO : eGO.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        #region Fields
+        private string _EmailPO;
+        private string _WebPO;
+        #endregion
+
         #region FormItems
         /// <summary> Metóda pre získanie/vloženie hodnoty položky poľa EmailPO </summary>
         /// <value type="string"> hodnota položky poľa EmailPO</value>

@@ -5,6 +5,16 @@ namespace eGO.ValidationTypes.FormVersion.v221
     /// <summary> Trieda vlastností SekciaIUZ </summary>
     public partial class SekciaIUZ : eGO.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        #region Fields
+        private string _StatneObcianstvo;
+        private string _StatneObcianstvoItemName;
+        private string _DatumNarodeniaFO;
+        private List<eGO.ValidationTypes.FormVersion.v221.SekciaPriezviskoFO> _SekciaPriezviskoFO;
+        private List<eGO.ValidationTypes.FormVersion.v221.SekciaTitulZaFO> _SekciaTitulZaFO;
+        private List<eGO.ValidationTypes.FormVersion.v221.SekciaMenoFO> _SekciaMenoFO;
+        private List<eGO.ValidationTypes.FormVersion.v221.SekciaTitulPredFO> _SekciaTitulPredFO;
+        #endregion
+
         #region FormItems
         /// <summary> Metóda pre získanie/vloženie hodnoty položky poľa StatneObcianstvo </summary>
         /// <value type="string"> hodnota položky poľa StatneObcianstvo</value>

@@ -5,6 +5,11 @@ namespace eGO.ValidationTypes.FormVersion.v221
     /// <summary> Trieda vlastností SekciaKontaktInformacieFO </summary>
     public partial class SekciaKontaktInformacieFO : eGO.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        #region Fields
+        private List<eGO.ValidationTypes.FormVersion.v221.SekciaTelefonFO> _SekciaTelefonFO;
+        private List<eGO.ValidationTypes.FormVersion.v221.SekciaEmailWebFO> _SekciaEmailWebFO;
+        #endregion
+
         #region FormItems
         #endregion
 

@@ -5,6 +5,11 @@ namespace eGO.ValidationTypes.FormVersion.v221
     /// <summary> Trieda vlastností SekciaKontaktInformacieFOP </summary>
     public partial class SekciaKontaktInformacieFOP : eGO.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        #region Fields
+        private List<eGO.ValidationTypes.FormVersion.v221.SekciaTelefonFOP> _SekciaTelefonFOP;
+        private List<eGO.ValidationTypes.FormVersion.v221.SekciaEmailWebFOP> _SekciaEmailWebFOP;
+        #endregion
+
         #region FormItems
         #endregion
 

@@ -5,6 +5,11 @@ namespace eGO.ValidationTypes.FormVersion.v221
     /// <summary> Trieda vlastností SekciaKontaktInformaciePO </summary>
     public partial class SekciaKontaktInformaciePO : eGO.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        #region Fields
+        private List<eGO.ValidationTypes.FormVersion.v221.SekciaTelefonPO> _SekciaTelefonPO;
+        private List<eGO.ValidationTypes.FormVersion.v221.SekciaEmailWebPO> _SekciaEmailWebPO;
+        #endregion
+
         #region FormItems
         #endregion
 

@@ -3,6 +3,11 @@ namespace eGO.ValidationTypes.FormVersion.v221
     /// <summary> Trieda vlastností SekciaPomocna3 </summary>
     public partial class SekciaPomocna3 : eGO.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        #region Fields
+        private string _CisloRozhodnutia;
+        private string _Datum;
+        #endregion
+
         #region FormItems
         /// <summary> Metóda pre získanie/vloženie hodnoty položky poľa CisloRozhodnutia </summary>
         /// <value type="string"> hodnota položky poľa CisloRozhodnutia</value>

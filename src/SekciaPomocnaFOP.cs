@@ -3,6 +3,12 @@ namespace eGO.ValidationTypes.FormVersion.v221
     /// <summary> Trieda vlastností SekciaPomocnaFOP </summary>
     public partial class SekciaPomocnaFOP : eGO.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        #region Fields
+        private string _PravnaForma;
+        private string _PravnaFormaItemName;
+        private string _ICO;
+        #endregion
+
         #region FormItems
         /// <summary> Metóda pre získanie/vloženie hodnoty položky poľa PravnaForma </summary>
         /// <value type="string"> hodnota položky poľa PravnaForma</value>

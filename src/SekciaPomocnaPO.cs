@@ -3,6 +3,12 @@ namespace eGO.ValidationTypes.FormVersion.v221
     /// <summary> Trieda vlastností SekciaPomocnaPO </summary>
     public partial class SekciaPomocnaPO : eGO.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        #region Fields
+        private string _PravnaFormaPO;
+        private string _PravnaFormaPOItemName;
+        private string _ICOPO;
+        #endregion
+
         #region FormItems
         /// <summary> Metóda pre získanie/vloženie hodnoty položky poľa PravnaFormaPO </summary>
         /// <value type="string"> hodnota položky poľa PravnaFormaPO</value>

@@ -3,6 +3,12 @@ namespace eGO.ValidationTypes.FormVersion.v221
     /// <summary> Trieda vlastností SekciaTelefonFO </summary>
     public partial class SekciaTelefonFO : eGO.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        #region Fields
+        private string _TypTelefonuFO;
+        private string _TypTelefonuFOItemName;
+        private string _CisloTelFO;
+        #endregion
+
         #region FormItems
         /// <summary> Metóda pre získanie/vloženie hodnoty položky poľa TypTelefonuFO </summary>
         /// <value type="string"> hodnota položky poľa TypTelefonuFO</value>

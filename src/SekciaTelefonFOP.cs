@@ -3,6 +3,12 @@ namespace eGO.ValidationTypes.FormVersion.v221
     /// <summary> Trieda vlastností SekciaTelefonFOP </summary>
     public partial class SekciaTelefonFOP : eGO.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        #region Fields
+        private string _TypTelefonuFOP;
+        private string _TypTelefonuFOPItemName;
+        private string _CisloTelFOP;
+        #endregion
+
         #region FormItems
         /// <summary> Metóda pre získanie/vloženie hodnoty položky poľa TypTelefonuFOP </summary>
         /// <value type="string"> hodnota položky poľa TypTelefonuFOP</value>

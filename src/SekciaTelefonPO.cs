@@ -3,6 +3,12 @@ namespace eGO.ValidationTypes.FormVersion.v221
     /// <summary> Trieda vlastností SekciaTelefonPO </summary>
     public partial class SekciaTelefonPO : eGO.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        #region Fields
+        private string _TypTelefonuPO;
+        private string _TypTelefonuPOItemName;
+        private string _CisloTelPO;
+        #endregion
+
         #region FormItems
         /// <summary> Metóda pre získanie/vloženie hodnoty položky poľa TypTelefonuPO </summary>
         /// <value type="string"> hodnota položky poľa TypTelefonuPO</value>

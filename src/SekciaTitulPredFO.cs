@@ -3,6 +3,11 @@ namespace eGO.ValidationTypes.FormVersion.v221
     /// <summary> Trieda vlastností SekciaTitulPredFO </summary>
     public partial class SekciaTitulPredFO : eGO.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        #region Fields
+        private string _titulPredFO;
+        private string _titulPredFOItemName;
+        #endregion
+
         #region FormItems
         /// <summary> Metóda pre získanie/vloženie hodnoty položky poľa titulPredFO </summary>
         /// <value type="string"> hodnota položky poľa titulPredFO</value>

@@ -3,6 +3,11 @@ namespace eGO.ValidationTypes.FormVersion.v221
     /// <summary> Trieda vlastností SekciaTitulZaFO </summary>
     public partial class SekciaTitulZaFO : eGO.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        #region Fields
+        private string _titulZaFO;
+        private string _titulZaFOItemName;
+        #endregion
+
         #region FormItems
         /// <summary> Metóda pre získanie/vloženie hodnoty položky poľa titulZaFO </summary>
         /// <value type="string"> hodnota položky poľa titulZaFO</value>

@@ -3,6 +3,11 @@ namespace eGO.ValidationTypes.FormVersion.v221
     /// <summary> Trieda vlastností SekciaTypZiadatela </summary>
     public partial class SekciaTypZiadatela : eGO.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        #region Fields
+        private string _TypZiadatela;
+        private string _TypZiadatelaItemName;
+        #endregion
+
         #region FormItems
         /// <summary> Metóda pre získanie/vloženie hodnoty položky poľa TypZiadatela </summary>
         /// <value type="string"> hodnota položky poľa TypZiadatela</value>

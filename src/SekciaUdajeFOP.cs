@@ -5,6 +5,11 @@ namespace eGO.ValidationTypes.FormVersion.v221
     /// <summary> Trieda vlastností SekciaUdajeFOP </summary>
     public partial class SekciaUdajeFOP : eGO.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        #region Fields
+        private string _ObchodneMeno;
+        private List<eGO.ValidationTypes.FormVersion.v221.SekciaPomocnaFOP> _SekciaPomocnaFOP;
+        #endregion
+
         #region FormItems
         /// <summary> Metóda pre získanie/vloženie hodnoty položky poľa ObchodneMeno </summary>
         /// <value type="string"> hodnota položky poľa ObchodneMeno</value>

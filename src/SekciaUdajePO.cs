@@ -5,6 +5,11 @@ namespace eGO.ValidationTypes.FormVersion.v221
     /// <summary> Trieda vlastností SekciaUdajePO </summary>
     public partial class SekciaUdajePO : eGO.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        #region Fields
+        private string _Nazov;
+        private List<eGO.ValidationTypes.FormVersion.v221.SekciaPomocnaPO> _SekciaPomocnaPO;
+        #endregion
+
         #region FormItems
         /// <summary> Metóda pre získanie/vloženie hodnoty položky poľa Nazov </summary>
         /// <value type="string"> hodnota položky poľa Nazov</value>

@@ -5,6 +5,12 @@ namespace eGO.ValidationTypes.FormVersion.v221
     /// <summary> Trieda vlastností SekciaZiadatelFO </summary>
     public partial class SekciaZiadatelFO : eGO.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        #region Fields
+        private List<eGO.ValidationTypes.FormVersion.v221.SekciaIUZ> _SekciaIUZ;
+        private List<eGO.ValidationTypes.FormVersion.v221.SekciaAdresaZiadatelaFO> _SekciaAdresaZiadatelaFO;
+        private List<eGO.ValidationTypes.FormVersion.v221.SekciaKontaktInformacieFO> _SekciaKontaktInformacieFO;
+        #endregion
+
         #region FormItems
         #endregion
 

@@ -5,6 +5,12 @@ namespace eGO.ValidationTypes.FormVersion.v221
     /// <summary> Trieda vlastností SekciaZiadatelFOP </summary>
     public partial class SekciaZiadatelFOP : eGO.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        #region Fields
+        private List<eGO.ValidationTypes.FormVersion.v221.SekciaUdajeFOP> _SekciaUdajeFOP;
+        private List<eGO.ValidationTypes.FormVersion.v221.SekciaAdresaZiadatelaFOP> _SekciaAdresaZiadatelaFOP;
+        private List<eGO.ValidationTypes.FormVersion.v221.SekciaKontaktInformacieFOP> _SekciaKontaktInformacieFOP;
+        #endregion
+
         #region FormItems
         #endregion
 

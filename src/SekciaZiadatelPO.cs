@@ -5,6 +5,12 @@ namespace eGO.ValidationTypes.FormVersion.v221
     /// <summary> Trieda vlastností SekciaZiadatelPO </summary>
     public partial class SekciaZiadatelPO : eGO.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        #region Fields
+        private List<eGO.ValidationTypes.FormVersion.v221.SekciaUdajePO> _SekciaUdajePO;
+        private List<eGO.ValidationTypes.FormVersion.v221.SekciaAdresaZiadatelaPO> _SekciaAdresaZiadatelaPO;
+        private List<eGO.ValidationTypes.FormVersion.v221.SekciaKontaktInformaciePO> _SekciaKontaktInformaciePO;
+        #endregion
+
         #region FormItems
         #endregion
 

@@ -5,6 +5,11 @@ namespace eGO.ValidationTypes.FormVersion.v221
     /// <summary> Trieda vlastností UdajeORozhodnuti </summary>
     public partial class UdajeORozhodnuti : eGO.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        #region Fields
+        private string _odvolanie;
+        private List<eGO.ValidationTypes.FormVersion.v221.SekciaPomocna3> _SekciaPomocna3;
+        #endregion
+
         #region FormItems
         /// <summary> Metóda pre získanie/vloženie hodnoty položky poľa odvolanie </summary>
         /// <value type="string"> hodnota položky poľa odvolanie</value>

@@ -5,6 +5,15 @@ namespace eGO.ValidationTypes.FormVersion.v221
     /// <summary> Trieda vlastností VZDANIE_SA_ODVOLANIA </summary>
     public partial class VZDANIE_SA_ODVOLANIA : eGO.Common.Validation.ValidationTypeClasses.ValidationSectionBase
     {
+        #region Fields
+        private List<eGO.ValidationTypes.FormVersion.v221.PrvaSekcia> _PrvaSekcia;
+        private List<eGO.ValidationTypes.FormVersion.v221.SekciaTypZiadatela> _SekciaTypZiadatela;
+        private List<eGO.ValidationTypes.FormVersion.v221.UdajeORozhodnuti> _UdajeORozhodnuti;
+        private List<eGO.ValidationTypes.FormVersion.v221.SekciaZiadatelFO> _SekciaZiadatelFO;
+        private List<eGO.ValidationTypes.FormVersion.v221.SekciaZiadatelFOP> _SekciaZiadatelFOP;
+        private List<eGO.ValidationTypes.FormVersion.v221.SekciaZiadatelPO> _SekciaZiadatelPO;
+        #endregion
+
         #region FormItems
         #endregion
 
