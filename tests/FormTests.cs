@@ -86,14 +86,14 @@ public class FormTests
             new[] { iuz.StatneObcianstvo, iuz.StatneObcianstvoItemName, iuz.DatumNarodeniaFO, iuz.SekciaPriezviskoFO[0].PriezviskoFO,
                 iuz.SekciaMenoFO[0].MenoFO, iuz.SekciaMenoFO[1].MenoFO, iuz.SekciaTitulPredFO[0].titulPredFO, iuz.SekciaTitulPredFO[0].titulPredFOItemName,
                 iuz.SekciaTitulZaFO[0].titulZaFO, iuz.SekciaTitulZaFO[0].titulZaFOItemName });
-        var a = ziadatel.SekciaAdresaZiadatelaFO[0];
-        var c = a.SekciaCisloFO[0];
+        var adresa = ziadatel.SekciaAdresaZiadatelaFO[0];
+        var cislo = adresa.SekciaCisloFO[0];
         Assert.Equal(new[] { "ulica", "psc", "stat", "stat menovka", "okres", "okres text", "okres menovka", "obec", "obec text", "obec menovka", "kraj", "kraj text", "kraj menovka", "sup", "lomka", "orient", "lbl cislo" },
-            new[] { a.UlicaFO, a.PSCFO, a.StatFO, a.StatFOItemName, a.Okres, a.OkresNonCodeList, a.OkresItemName, a.ObecFO, a.ObecFONonCodeList, a.ObecFOItemName,
-                a.Kraj, a.KrajNonCodeList, a.KrajItemName, c.SupCisloFO, c.lbl_lomka1FO, c.OrientCisloFO, c.lbl_CisloFO });
-        var k = ziadatel.SekciaKontaktInformacieFO[0];
+            new[] { adresa.UlicaFO, adresa.PSCFO, adresa.StatFO, adresa.StatFOItemName, adresa.Okres, adresa.OkresNonCodeList, adresa.OkresItemName, adresa.ObecFO, adresa.ObecFONonCodeList, adresa.ObecFOItemName,
+                adresa.Kraj, adresa.KrajNonCodeList, adresa.KrajItemName, cislo.SupCisloFO, cislo.lbl_lomka1FO, cislo.OrientCisloFO, cislo.lbl_CisloFO });
+        var kontakt = ziadatel.SekciaKontaktInformacieFO[0];
         Assert.Equal(new[] { "tel typ", "tel menovka", "tel cislo", "email", "web" },
-            new[] { k.SekciaTelefonFO[0].TypTelefonuFO, k.SekciaTelefonFO[0].TypTelefonuFOItemName, k.SekciaTelefonFO[0].CisloTelFO, k.SekciaEmailWebFO[0].EmailFO, k.SekciaEmailWebFO[0].WebFO });
+            new[] { kontakt.SekciaTelefonFO[0].TypTelefonuFO, kontakt.SekciaTelefonFO[0].TypTelefonuFOItemName, kontakt.SekciaTelefonFO[0].CisloTelFO, kontakt.SekciaEmailWebFO[0].EmailFO, kontakt.SekciaEmailWebFO[0].WebFO });
     }
 
     [Fact]
@@ -141,19 +141,19 @@ public class FormTests
         };
 
         var ziadatel = form.SekciaZiadatelFOP[0];
-        var u = ziadatel.SekciaUdajeFOP[0];
+        var udaje = ziadatel.SekciaUdajeFOP[0];
         Assert.Equal(new[] { "obchodne meno", "forma", "forma menovka", "ico" },
-            new[] { u.ObchodneMeno, u.SekciaPomocnaFOP[0].PravnaForma, u.SekciaPomocnaFOP[0].PravnaFormaItemName, u.SekciaPomocnaFOP[0].ICO });
-        var a = ziadatel.SekciaAdresaZiadatelaFOP[0];
-        var c = a.SekciaCisloFOP[0];
+            new[] { udaje.ObchodneMeno, udaje.SekciaPomocnaFOP[0].PravnaForma, udaje.SekciaPomocnaFOP[0].PravnaFormaItemName, udaje.SekciaPomocnaFOP[0].ICO });
+        var adresa = ziadatel.SekciaAdresaZiadatelaFOP[0];
+        var cislo = adresa.SekciaCisloFOP[0];
         Assert.Equal(new[] { "ulica", "psc", "stat", "stat menovka", "okres", "okres text", "okres menovka", "obec", "obec text", "obec menovka", "kraj", "kraj text", "kraj menovka", "sup", "lomka", "orient", "lbl cislo" },
-            new[] { a.UlicaFOP, a.PSCFOP, a.StatFOP, a.StatFOPItemName, a.OkresFOP, a.OkresFOPNonCodeList, a.OkresFOPItemName, a.ObecFOP, a.ObecFOPNonCodeList, a.ObecFOPItemName,
-                a.KrajFOP, a.KrajFOPNonCodeList, a.KrajFOPItemName, c.SupCisloFOP, c.lbl_lomka1FOP, c.OrientCisloFOP, c.lbl_CisloFOP });
-        var k = ziadatel.SekciaKontaktInformacieFOP[0];
+            new[] { adresa.UlicaFOP, adresa.PSCFOP, adresa.StatFOP, adresa.StatFOPItemName, adresa.OkresFOP, adresa.OkresFOPNonCodeList, adresa.OkresFOPItemName, adresa.ObecFOP, adresa.ObecFOPNonCodeList, adresa.ObecFOPItemName,
+                adresa.KrajFOP, adresa.KrajFOPNonCodeList, adresa.KrajFOPItemName, cislo.SupCisloFOP, cislo.lbl_lomka1FOP, cislo.OrientCisloFOP, cislo.lbl_CisloFOP });
+        var kontakt = ziadatel.SekciaKontaktInformacieFOP[0];
         Assert.Equal(new[] { "tel typ 1", "tel menovka 1", "tel cislo 1", "tel typ 2", "tel menovka 2", "tel cislo 2", "email", "web" },
-            new[] { k.SekciaTelefonFOP[0].TypTelefonuFOP, k.SekciaTelefonFOP[0].TypTelefonuFOPItemName, k.SekciaTelefonFOP[0].CisloTelFOP,
-                k.SekciaTelefonFOP[1].TypTelefonuFOP, k.SekciaTelefonFOP[1].TypTelefonuFOPItemName, k.SekciaTelefonFOP[1].CisloTelFOP,
-                k.SekciaEmailWebFOP[0].EmailFOP, k.SekciaEmailWebFOP[0].WebFOP });
+            new[] { kontakt.SekciaTelefonFOP[0].TypTelefonuFOP, kontakt.SekciaTelefonFOP[0].TypTelefonuFOPItemName, kontakt.SekciaTelefonFOP[0].CisloTelFOP,
+                kontakt.SekciaTelefonFOP[1].TypTelefonuFOP, kontakt.SekciaTelefonFOP[1].TypTelefonuFOPItemName, kontakt.SekciaTelefonFOP[1].CisloTelFOP,
+                kontakt.SekciaEmailWebFOP[0].EmailFOP, kontakt.SekciaEmailWebFOP[0].WebFOP });
     }
 
     [Fact]
@@ -201,18 +201,18 @@ public class FormTests
         };
 
         var ziadatel = form.SekciaZiadatelPO[0];
-        var u = ziadatel.SekciaUdajePO[0];
+        var udaje = ziadatel.SekciaUdajePO[0];
         Assert.Equal(new[] { "nazov", "forma", "forma menovka", "ico" },
-            new[] { u.Nazov, u.SekciaPomocnaPO[0].PravnaFormaPO, u.SekciaPomocnaPO[0].PravnaFormaPOItemName, u.SekciaPomocnaPO[0].ICOPO });
-        var a = ziadatel.SekciaAdresaZiadatelaPO[0];
-        var c = a.SekciaCisloPO;
+            new[] { udaje.Nazov, udaje.SekciaPomocnaPO[0].PravnaFormaPO, udaje.SekciaPomocnaPO[0].PravnaFormaPOItemName, udaje.SekciaPomocnaPO[0].ICOPO });
+        var adresa = ziadatel.SekciaAdresaZiadatelaPO[0];
+        var cisla = adresa.SekciaCisloPO;
         Assert.Equal(new[] { "ulica", "psc", "stat", "stat menovka", "okres", "okres text", "okres menovka", "obec", "obec text", "obec menovka", "kraj", "kraj text", "kraj menovka",
                 "sup 1", "lomka 1", "orient 1", "lbl cislo 1", "sup 2", "lomka 2", "orient 2", "lbl cislo 2" },
-            new[] { a.UlicaPO, a.PSCPO, a.StatPO, a.StatPOItemName, a.OkresPO, a.OkresPONonCodeList, a.OkresPOItemName, a.ObecPO, a.ObecPONonCodeList, a.ObecPOItemName,
-                a.KrajPO, a.KrajPONonCodeList, a.KrajPOItemName, c[0].SupCisloPO, c[0].lbl_lomka1PO, c[0].OrientCisloPO, c[0].lbl_CisloPO,
-                c[1].SupCisloPO, c[1].lbl_lomka1PO, c[1].OrientCisloPO, c[1].lbl_CisloPO });
-        var k = ziadatel.SekciaKontaktInformaciePO[0];
+            new[] { adresa.UlicaPO, adresa.PSCPO, adresa.StatPO, adresa.StatPOItemName, adresa.OkresPO, adresa.OkresPONonCodeList, adresa.OkresPOItemName, adresa.ObecPO, adresa.ObecPONonCodeList, adresa.ObecPOItemName,
+                adresa.KrajPO, adresa.KrajPONonCodeList, adresa.KrajPOItemName, cisla[0].SupCisloPO, cisla[0].lbl_lomka1PO, cisla[0].OrientCisloPO, cisla[0].lbl_CisloPO,
+                cisla[1].SupCisloPO, cisla[1].lbl_lomka1PO, cisla[1].OrientCisloPO, cisla[1].lbl_CisloPO });
+        var kontakt = ziadatel.SekciaKontaktInformaciePO[0];
         Assert.Equal(new[] { "tel typ", "tel menovka", "tel cislo", "email", "web" },
-            new[] { k.SekciaTelefonPO[0].TypTelefonuPO, k.SekciaTelefonPO[0].TypTelefonuPOItemName, k.SekciaTelefonPO[0].CisloTelPO, k.SekciaEmailWebPO[0].EmailPO, k.SekciaEmailWebPO[0].WebPO });
+            new[] { kontakt.SekciaTelefonPO[0].TypTelefonuPO, kontakt.SekciaTelefonPO[0].TypTelefonuPOItemName, kontakt.SekciaTelefonPO[0].CisloTelPO, kontakt.SekciaEmailWebPO[0].EmailPO, kontakt.SekciaEmailWebPO[0].WebPO });
     }
 }
